@@ -37,6 +37,19 @@ namespace ESRI.ArcGIS.GeoprocessingUI
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IMdElementEditor GetDefaultElementEditor([In, MarshalAs(UnmanagedType.IUnknown)]object Element);
 
+        //IMdElementDialogEvents_Event Methods
+        public virtual extern void add_OnApply(IMdElementDialogEvents_OnApplyEventHandler handler);
+
+        public virtual extern void remove_OnApply(IMdElementDialogEvents_OnApplyEventHandler handler);
+
+        public virtual extern void add_OnCancel(IMdElementDialogEvents_OnCancelEventHandler handler);
+
+        public virtual extern void remove_OnCancel(IMdElementDialogEvents_OnCancelEventHandler handler);
+
+        public virtual extern void add_OnOk(IMdElementDialogEvents_OnOkEventHandler handler);
+
+        public virtual extern void remove_OnOk(IMdElementDialogEvents_OnOkEventHandler handler);
+
         /// <summary>
         /// These two members are the standard COM connection-point lookup. FindConnectionPoint
         /// takes the event interface IID by reference and returns the matching point through ppCP.
