@@ -3,7 +3,6 @@
  * deriving from its class's default interface, and IGPToolCommandHelper, which
  * GPToolCommandHelperClass carries out. The code gives no IIDs, so these are plain interfaces.
  */
-using System;
 using System.Runtime.InteropServices;
 
 namespace ESRI.ArcGIS.GeoprocessingUI

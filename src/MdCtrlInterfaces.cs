@@ -4,7 +4,6 @@
  * its own IMdXxxCtrl and the coclass interface MdXxxCtrl that derives from it. The code gives no
  * interface IIDs, so these are plain interfaces.
  */
-using System;
 using System.Runtime.InteropServices;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Geoprocessing;

@@ -5,7 +5,6 @@
  * IMdElementDialogEvents_Event is how .NET code adds and removes handlers, and the runtime routes
  * it to the event provider that [ComEventInterface] names.
  */
-using System;
 using System.Runtime.InteropServices;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
