@@ -104,10 +104,10 @@ internal sealed class IMdElementDialogEvents_EventProvider : IMdElementDialogEve
     {
         lock(this)
         {
-            // Must follow an add: before that, or after the last sink is removed, the list is null
-            // and reading Count throws NullReferenceException. The loop breaks right after
-            // RemoveAt, and only the first matching helper goes, so a handler added twice needs
-            // two removes.
+            // Before the first add, or after the last sink is removed, the list is null and there
+            // is nothing to remove. The loop breaks right after RemoveAt, and only the first
+            // matching helper goes, so a handler added twice needs two removes.
+            if(m_aEventSinkHelpers == null) return;
             int count = m_aEventSinkHelpers.Count;
             for(int index = 0; index < count; index ++)
             {
@@ -151,6 +151,7 @@ internal sealed class IMdElementDialogEvents_EventProvider : IMdElementDialogEve
     {
         lock(this)
         {
+            if(m_aEventSinkHelpers == null) return;
             int count = m_aEventSinkHelpers.Count;
             for(int index = 0; index < count; index ++)
             {
@@ -191,6 +192,7 @@ internal sealed class IMdElementDialogEvents_EventProvider : IMdElementDialogEve
     {
         lock(this)
         {
+            if(m_aEventSinkHelpers == null) return;
             int count = m_aEventSinkHelpers.Count;
             for(int index = 0; index < count; index ++)
             {
@@ -221,11 +223,22 @@ internal sealed class IMdElementDialogEvents_EventProvider : IMdElementDialogEve
     }
 
     /// <summary>
-    /// Dispose only suppresses finalization. Advised helpers stay connected until each is removed
-    /// through the remove_ methods.
+    /// Dispose unadvises every helper still connected and releases the connection point, so the
+    /// next add starts over.
     /// </summary>
     public void Dispose()
     {
+        lock(this)
+        {
+            if(m_ConnectionPoint != null)
+            {
+                foreach(IMdElementDialogEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
         GC.SuppressFinalize(this);
     }
 }

@@ -50,7 +50,7 @@ public class DialogEventsTests
     events.remove_OnOk(Count);
     DialogHost.Press(dialog, DialogHost.Ok);
     Assert.Equal(3, runs);
-    Assert.Throws<NullReferenceException>(() => events.remove_OnOk(Count));
+    events.remove_OnOk(Count);
 
     events.add_OnOk(Count);
     DialogHost.Press(dialog, DialogHost.Ok);
@@ -58,9 +58,29 @@ public class DialogEventsTests
   }
 
   [Fact]
-  public void RemoveBeforeAnyAddThrows()
+  public void RemoveBeforeAnyAddChangesNothing()
   {
-    Assert.Throws<NullReferenceException>(() => events.remove_OnApply(Count));
+    events.remove_OnApply(Count);
+    events.remove_OnCancel(Count);
+    events.remove_OnOk(Count);
+    events.add_OnApply(Count);
+    DialogHost.Press(dialog, DialogHost.Apply);
+    Assert.Equal(1, runs);
+  }
+
+  [Fact]
+  public void DisposeDisconnectsEveryHandler()
+  {
+    events.add_OnApply(Count);
+    events.add_OnOk(Count);
+    ((IDisposable)events).Dispose();
+    DialogHost.Press(dialog, DialogHost.Apply);
+    DialogHost.Press(dialog, DialogHost.Ok);
+    Assert.Equal(0, runs);
+
+    events.add_OnOk(Count);
+    DialogHost.Press(dialog, DialogHost.Ok);
+    Assert.Equal(1, runs);
   }
 
   [Fact]
