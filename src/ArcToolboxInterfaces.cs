@@ -1,7 +1,7 @@
 /*
- * The coclass interfaces of the toolbox classes in ESRI.ArcGIS.GeoprocessingUI.No_Axis.cs, each
- * deriving from its class's default interface, and IGPToolCommandHelper, which
- * GPToolCommandHelperClass carries out. The code gives no IIDs, so these are plain interfaces.
+ * The coclass interfaces of the toolbox classes in ArcToolboxClasses.cs, each deriving from its
+ * class's default interface, and IGPToolCommandHelper, which GPToolCommandHelperClass carries out.
+ * The code gives no IIDs, so these are plain interfaces.
  */
 using System.Runtime.InteropServices;
 
