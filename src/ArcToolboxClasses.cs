@@ -14,12 +14,12 @@ using System.Runtime.InteropServices;
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
 	/// <summary>
-	/// TypeLibType 2 is the creatable flag and ClassInterface 0 means None, so no managed class
+	/// FCanCreate marks the class creatable and ClassInterfaceType.None means no managed class
 	/// interface is generated. Callers reach the object only through the interfaces listed after
 	/// the colon.
 	/// </summary>
-	[TypeLibType(((short) (2)))]
-	[ClassInterface(((short) (0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
     [Guid("0B1A757C-1E28-4CF2-9804-F1825A2A30B6")]
 	[ComImport()]
 	public class ArcToolboxClass : ESRI.ArcGIS.GeoprocessingUI.ArcToolbox, ESRI.ArcGIS.Geoprocessing.IArcToolbox, ESRI.ArcGIS.esriSystem.IPersist, ESRI.ArcGIS.esriSystem.IPersistStream
@@ -112,8 +112,8 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// document events and the catalog document events, whose member names overlap, so the catalog
 	/// versions are implemented explicitly further down.
 	/// </summary>
-	[TypeLibType(((short) (2)))]
-	[ClassInterface(((short) (0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
     [Guid("BD6262BC-D9D4-4B93-87E0-E442702D93E6")]
 	[ComImport()]
 	public class ArcToolboxExtensionClass : ESRI.ArcGIS.GeoprocessingUI.ArcToolboxExtension, ESRI.ArcGIS.esriSystem.IExtension, ESRI.ArcGIS.Geoprocessing.IArcToolboxExtension, ESRI.ArcGIS.ArcMapUI.IDocumentEvents, 
@@ -208,8 +208,8 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// Implements IDockableWindowDef. OnCreate receives a hook object marshalled as IDispatch,
 	/// ChildHWND returns the window handle as a 32-bit int, and UserData returns a VARIANT.
 	/// </summary>
-	[TypeLibType(((short) (2)))]
-	[ClassInterface(((short) (0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
     [Guid("353C1CE0-B453-4033-B86C-5933188C163F")]
 	[ComImport()]
 	public class ArcToolboxDockWndClass : ESRI.ArcGIS.GeoprocessingUI.ArcToolboxDockWnd, ESRI.ArcGIS.Framework.IDockableWindowDef
@@ -253,8 +253,8 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// Declares the same IDockableWindowDef members as ArcToolboxDockWndClass against a different
 	/// CLSID, so the two classes differ only in which native coclass is created.
 	/// </summary>
-	[TypeLibType(((short) (2)))]
-	[ClassInterface(((short) (0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
     [Guid("D33798E6-C850-453E-A8B2-9B50095352F6")]
 	[ComImport()]
 	public class GPCommandWindowClass : ESRI.ArcGIS.GeoprocessingUI.GPCommandWindow, ESRI.ArcGIS.Framework.IDockableWindowDef
@@ -299,8 +299,8 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// through SetTool, or through SetToolByName using a toolbox name string and a tool name
 	/// string.
 	/// </summary>
-	[TypeLibType(((short) (2)))]
-	[ClassInterface(((short) (0)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
     [Guid("D32EDD9E-A421-422E-8AF8-6C324CB01642")]
 	[ComImport()]
 	public class GPToolCommandHelperClass : ESRI.ArcGIS.GeoprocessingUI.GPToolCommandHelper, ESRI.ArcGIS.GeoprocessingUI.IGPToolCommandHelper
@@ -316,11 +316,11 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	}
 
 	/// <summary>
-	/// Unlike the classes, this is a plain interface. TypeLibType 256 marks it OLE-automation
+	/// Unlike the classes, this is a plain interface. FOleAutomation marks it OLE-automation
 	/// compatible, and InterfaceIsIUnknown makes it a vtable interface. The declaration order of
 	/// the getters and setters below therefore fixes their vtable slots and must not change.
 	/// </summary>
-	[TypeLibType(((short) (256)))]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("24AF691B-2D70-11D7-8396-00B0D0787ACA")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport()]

@@ -19,13 +19,13 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 {
 	/// <summary>
 	/// Acts as both editor and control. The Guid is the class identifier used when an instance is
-	/// created. TypeLibType(2) is the FCanCreate flag, which marks the class as creatable.
+	/// created. The FCanCreate flag marks the class as creatable.
 	/// ClassInterfaceType.None means no extra class interface is generated, so callers reach
 	/// members only through the listed interfaces.
 	/// </summary>
 	[Guid("1BD455F0-CB33-11d5-A698-0008C711C8C1")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class MdMultiCtrlClass : IMdElementEditor, MdMultiCtrl, IMdElementCtrl, IMdMultiCtrl
 	{
@@ -149,7 +149,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("6F61DB8B-0006-4565-9E09-116505745E50")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class MdPointCtrlClass : IMdPointCtrl, MdPointCtrl, IMdElementCtrl
 	{
 		/// <summary>
@@ -172,7 +172,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// </summary>
 	[Guid("485D3503-E739-42a0-B3FC-B71F393110A7")]
 	[ComImport]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class MdRadioCtrlClass : IMdRadioCtrl, MdRadioCtrl, IMdElementCtrl
 	{
@@ -194,7 +194,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// share the same three-member shape. Each class has its own class identifier, so the choice of
 	/// class decides which native editor is created.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("99BA8ECB-46EF-414d-9D4F-2C596F0E7EF2")]
@@ -219,7 +219,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	[Guid("3DBB19A8-237F-49c8-81A4-EA977E783891")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class MdRasterGDBEnvPyramidCtrlClass : IMdRasterGDBEnvPyramidCtrl, MdRasterGDBEnvPyramidCtrl, IMdElementCtrl
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -236,7 +236,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// The statistics variant of the raster storage controls, built the same way.
 	/// </summary>
 	[Guid("29DB575F-767E-4b03-B301-47ECF09909CA")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class MdRasterGDBEnvStatisticsCtrlClass : IMdRasterGDBEnvStatisticsCtrl, MdRasterGDBEnvStatisticsCtrl, IMdElementCtrl
@@ -259,7 +259,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// The tile size variant, the last of the four raster storage classes.
 	/// </summary>
 	[Guid("B3720114-008A-4d20-8565-D05730812A56")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class MdRasterGDBEnvTileSizeCtrlClass : IMdRasterGDBEnvTileSizeCtrl, MdRasterGDBEnvTileSizeCtrl, IMdElementCtrl
@@ -281,7 +281,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	[Guid("7A47E79C-9734-4167-9698-BFB00F43AE41")]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class MdSliderCtrlClass : IMdSliderCtrl, MdSliderCtrl, IMdElementCtrl
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -299,7 +299,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("FE028F5B-0E2B-4892-91A3-DCAEB9FAA5B0")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class MdSpatialReferenceCtrlClass : IMdSpatialReferenceCtrl, MdSpatialReferenceCtrl, IMdElementCtrl
 	{
@@ -318,7 +318,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// </summary>
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("9FA602C6-85AF-40e2-A64A-E938C70C67B9")]
 	public class MdStaticTextCtrlClass : IMdStaticTextCtrl, MdStaticTextCtrl, IMdElementCtrl
 	{
@@ -336,7 +336,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	/// The string control has the same shape as the other single-value controls.
 	/// </summary>
 	[Guid("DA8EA072-AD53-11d5-A685-0008C711C8C1")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class MdStringCtrlClass : IMdStringCtrl, MdStringCtrl, IMdElementCtrl
@@ -358,7 +358,7 @@ namespace ESRI.ArcGIS.GeoprocessingUI
 	[Guid("ECC50417-8F28-4829-89E2-E7026BEBFBB7")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class MdTableCtrlClass : IMdTableCtrl, MdTableCtrl, IMdElementCtrl, IMdElementEditor
 	{
 		/// <summary>
