@@ -70,12 +70,10 @@ internal sealed class IMdElementDialogEvents_EventProvider : IMdElementDialogEve
 
     private void Init()
     {
-        System.Runtime.InteropServices.UCOMIConnectionPoint  tmp;
         // The event interface IID is built from a 16-byte array. FindConnectionPoint fetches the
         // container's connection point for that IID.
         System.Guid   iid=new System.Guid(new byte[] {60,88,177,162,184,0,95,67,165,124,88,149,108,251,133,3});
-        m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
-        m_ConnectionPoint = (System.Runtime.InteropServices.UCOMIConnectionPoint)tmp;
+        m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
