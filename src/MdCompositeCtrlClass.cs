@@ -8,7 +8,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using ESRI.ArcGIS.GeoprocessingUI;
 using ESRI.ArcGIS.Geodatabase;
 using ESRI.ArcGIS.Geoprocessing;
 

@@ -5,7 +5,6 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using ESRI.ArcGIS.Geoprocessing;
 
 namespace ESRI.ArcGIS.GeoprocessingUI
 {

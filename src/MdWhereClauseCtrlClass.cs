@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ESRI.ArcGIS.Geodatabase;
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
 	[Guid("A8C053CF-C114-418C-B9D5-449FB1482EF6")]

@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ESRI.ArcGIS.Geodatabase;
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
 	[Guid("CE4954E4-A51A-4AF0-8D18-E4CD9F9BD529")]

@@ -5,7 +5,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ESRI.ArcGIS.Geodatabase;
 namespace ESRI.ArcGIS.GeoprocessingUI
 {
 	[ComImport]
